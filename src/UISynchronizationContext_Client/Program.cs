@@ -27,6 +27,7 @@ namespace UISynchronizationContext_Client
                 System.Threading.Thread.Sleep(2000);
             }
 
+            proxy.Close();
             Console.WriteLine("Updated Service's UI");
             Console.ReadLine();
 
